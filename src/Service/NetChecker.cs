@@ -1,0 +1,20 @@
+using DaldaNia.Service;
+using Android.App;
+using Android.Net;
+using Android.Content;
+
+
+namespace DaldaNia.Droid.Service
+{
+    class NetChecker : INetWorkChecker
+    {
+        Context ctx = Android.App.Application.Context;
+        public bool IsConnected()
+        {
+            var cm = (ConnectivityManager)ctx.GetSystemService(Context.ConnectivityService);
+            // A null active network counts as offline, and so does one that is not yet connected.
+            var isOnline = cm.ActiveNetworkInfo != null && cm.ActiveNetworkInfo.IsConnected ? true : false;
+            return isOnline;
+        }
+    }
+}
