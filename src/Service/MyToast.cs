@@ -4,6 +4,8 @@ using Android;
 using Xamarin.Forms;
 using Android.App;
 
+[assembly: Dependency(typeof(DaldaNia.Droid.Service.MyToast))]
+
 namespace DaldaNia.Droid.Service
 {
     public class MyToast : IToast

@@ -3,6 +3,7 @@ using Android.App;
 using Android.Net;
 using Android.Content;
 
+[assembly: Xamarin.Forms.Dependency(typeof(DaldaNia.Droid.Service.NetChecker))]
 
 namespace DaldaNia.Droid.Service
 {

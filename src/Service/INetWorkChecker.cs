@@ -1,0 +1,7 @@
+namespace DaldaNia.Service
+{
+    public interface INetWorkChecker
+    {
+        bool IsConnected();
+    }
+}

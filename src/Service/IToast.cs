@@ -1,0 +1,7 @@
+namespace DaldaNia.Service
+{
+    public interface IToast
+    {
+        void ShowToast(string message);
+    }
+}
