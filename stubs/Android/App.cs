@@ -16,6 +16,9 @@ namespace Android.App
 
     public class Activity : Context
     {
+        // The activity on screen: the one that the screen going off and on pauses and resumes.
+        static Activity onScreen;
+
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
         }
@@ -24,10 +27,25 @@ namespace Android.App
         {
         }
 
+        protected virtual void OnPause()
+        {
+        }
+
         internal void Launch()
         {
+            onScreen = this;
             OnCreate(null);
             OnResume();
+        }
+
+        // The user turning the screen off and on again: the activity on it is paused, then resumed, on the main thread.
+        public static void TurnScreenOffAndOn()
+        {
+            MainThread.Instance.Send(_ =>
+            {
+                onScreen.OnPause();
+                onScreen.OnResume();
+            }, null);
         }
     }
 

@@ -2,6 +2,7 @@
 using System;
 using Android.App;
 using Android.Net;
+using Android.OS;
 
 namespace Android.Content
 {
@@ -11,11 +12,15 @@ namespace Android.Content
 
         static readonly ConnectivityManager connectivityManager = new ConnectivityManager();
 
+        // The activity starts on the device's main thread, whichever thread asks for it.
         public void StartActivity(Intent intent)
         {
-            var activity = (Activity)Activator.CreateInstance(intent.Component);
-            activity.Launch();
-            Console.WriteLine("[Activity] " + intent.Component.FullName);
+            MainThread.Instance.Send(_ =>
+            {
+                var activity = (Activity)Activator.CreateInstance(intent.Component);
+                activity.Launch();
+                Console.WriteLine("[Activity] " + intent.Component.FullName);
+            }, null);
         }
 
         public object GetSystemService(string name)
