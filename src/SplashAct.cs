@@ -1,3 +1,4 @@
+using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -23,11 +24,14 @@ namespace DaldaNia.Droid
 
 
 
+        CancellationTokenSource waiting;
+
         protected override void OnResume()
         {
             base.OnResume();
             // Every resume starts a new 4000 ms wait on a worker thread, keeping the UI thread
-            // free.
+            // free, then opens MainActivity on the UI thread; a pause cancels that opening.
+            waiting = new CancellationTokenSource();
             var startupWork = new Task(() =>
             {
                 Task.Delay(4000).Wait();
@@ -35,9 +39,14 @@ namespace DaldaNia.Droid
             startupWork.ContinueWith(t =>
             {
                 StartActivity(new Intent(Android.App.Application.Context, typeof(MainActivity)));
-                TaskScheduler.FromCurrentSynchronizationContext();
-            });
+            }, waiting.Token, TaskContinuationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
             startupWork.Start();
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+            waiting.Cancel();
         }
     }
 }

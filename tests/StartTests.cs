@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.Content;
 using Android.Net;
@@ -19,6 +20,18 @@ namespace DaldaNia.Droid.Tests
             Assert.True(SpinWait.SpinUntil(() => Shown.Contains("[Activity] DaldaNia.Droid.MainActivity"), TimeSpan.FromSeconds(15)));
             Assert.True(clock.ElapsedMilliseconds >= 3900, clock.ElapsedMilliseconds + " ms");
             Assert.IsType<App>(Xamarin.Forms.Application.Current);
+        }
+
+        [Fact]
+        public void SplashResumedDuringItsWaitShowsMainActivityOnce()
+        {
+            Context.StartActivity(new Intent(Context, typeof(SplashAct)));
+            Thread.Sleep(1000);
+            Android.App.Activity.TurnScreenOffAndOn();
+
+            Assert.True(SpinWait.SpinUntil(() => Shown.Contains("[Activity] DaldaNia.Droid.MainActivity"), TimeSpan.FromSeconds(15)));
+            Thread.Sleep(2000);
+            Assert.Single(Regex.Matches(Shown, @"\[Activity\] DaldaNia\.Droid\.MainActivity"));
         }
 
         [Theory]
