@@ -27,7 +27,7 @@ namespace Android.OS
                 {
                     action();
                 }
-            }) { IsBackground = true, Name = "main" }.Start();
+            }) { IsBackground = true }.Start();
         }
 
         public override void Post(SendOrPostCallback d, object state)
