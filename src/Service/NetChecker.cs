@@ -14,8 +14,7 @@ namespace DaldaNia.Droid.Service
         {
             var cm = (ConnectivityManager)ctx.GetSystemService(Context.ConnectivityService);
             // A null active network counts as offline, and so does one that is not yet connected.
-            var isOnline = cm.ActiveNetworkInfo != null && cm.ActiveNetworkInfo.IsConnected ? true : false;
-            return isOnline;
+            return cm.ActiveNetworkInfo != null && cm.ActiveNetworkInfo.IsConnected;
         }
     }
 }
